@@ -1,0 +1,18 @@
+using MeldeNor.Revit.Extentions.Common.Controls;
+using System;
+using System.Collections.Generic;
+using System.Collections;
+using System.Windows.Forms;
+
+namespace MeldeNor.Revit.Extentions.Common.Controls
+{
+	public class ListViewItemSorterForDefaultIndexes : IComparer<ListViewFieldsOrderListClass>
+		{
+			public int Compare(ListViewFieldsOrderListClass index1, ListViewFieldsOrderListClass index2)
+			{
+				// Ascending defaultIndex restores default field order; a null row throws when
+				// read.
+				return index1.defaultIndex.CompareTo(index2.defaultIndex);
+			}
+		}
+}

@@ -1,0 +1,20 @@
+using System.Collections.Generic;
+
+namespace MeldeNor.Wpf.Styles
+{
+    internal class AvailableThemeResources
+    {
+        public IThemeResources? CommonResources { get; set; }
+
+        public Dictionary<ThemeType, IThemeResources> ThemesResources { get; set; } = new();
+
+        public AvailableThemeResources()
+        {
+            CommonResources = new CommonTheme();
+
+            // Add throws on a repeated ThemeType, so each kind maps to exactly one theme.
+            ThemesResources.Add(ThemeType.Light, new LightTheme());
+            ThemesResources.Add(ThemeType.Dark, new DarkTheme());
+        }
+    }
+}
