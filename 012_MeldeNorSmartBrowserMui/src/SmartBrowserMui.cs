@@ -1,8 +1,7 @@
 using System.Runtime.CompilerServices;
-using System.Windows;
 using System.Windows.Forms;
 using System.Windows.Markup;
-using Tallenex.Mui;
+using Ac.Mui;
 using System.Xaml;
 using System.Reflection;
 

@@ -1,9 +1,5 @@
 using System.Windows.Forms;
 using MeldeNor.Geometry;
-using MeldeNor.GlobalConstants;
-using MeldeNor.MepUtils;
-using MeldeNor.Utilities;
-using Elsehemy.Windows.Forms;
 
 namespace MeldeNor.Revit.Extentions.VB
 {

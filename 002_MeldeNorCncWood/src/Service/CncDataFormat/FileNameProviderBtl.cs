@@ -1,4 +1,3 @@
-using MeldeNor.CncUtils.Model.FileNamimg.Models;
 using MeldeNor.CncUtils.Model.FileNamimg.Providers;
 using Autodesk.Revit.DB;
 

@@ -1,4 +1,3 @@
-using MeldeNor.CncUtils.Model.Cdt4;
 using MeldeNor.CncUtils.Model.FileNamimg.Providers;
 using Autodesk.Revit.DB;
 

@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using System.Reflection.PortableExecutable;
 using static MeldeNor.Revit.FramingExtensions4D.Classes.CNC.MarkingConfig;
 
 namespace MeldeNor.CncWood.BuisnessLogic.CncDataFormat.Implementations.Btl

@@ -4,7 +4,6 @@ using System.Linq;
 namespace MeldeNor.CncWood.BuisnessLogic.CncDataFormat.Implementations.EasyFrameEzx
 {
     using MeldeNor.CncWood.BuisnessLogic.CncDataFormat.Implementations.EasyFrame;
-    using MeldeNor.CncWood.BuisnessLogic.CncDataFormat.Implementations.CncProduction.EasyFrame;
     using MeldeNor.ElementUtils;
     using MeldeNor.Revit.UnitUtilities;
     using EasyFrameEzf;

@@ -3,7 +3,6 @@ using MeldeNor.CncWood.Service.Frame.LayeredFrame.Parsed;
 using MeldeNor.ElementExtentions;
 using MeldeNor.GeometryAnalyzer.GeometryParsers.BrickParsers;
 using MeldeNor.GeometryAnalyzer.GeometryParsers.Plank;
-using MeldeNor.GeometryUtils.PlanarGeometry;
 using BTLxXml;
 using MeldeNor.Common.ValueProviders.Interfaces;
 

@@ -1,0 +1,14 @@
+using Autodesk.Revit.DB;
+using MeldeNor.CncWood.BuisnessLogic.CncDataFormat.Implementations.EasyFrameEzf;
+
+namespace MeldeNor.CncWood.BuisnessLogic.CncDataFormat.Implementations.EasyFrame
+{
+    /// <summary>
+    /// An EZF part with the element it was made from.
+    /// </summary>
+    public class EasyFramePartElementWrapper
+    {
+        public Part P { get; set; }
+        public Element E { get; set; }
+    }
+}

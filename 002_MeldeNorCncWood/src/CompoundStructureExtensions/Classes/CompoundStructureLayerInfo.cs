@@ -1,0 +1,6 @@
+namespace MeldeNor.CompoundStructureExtensions.Classes
+{
+    public class CompoundStructureLayerInfo
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace MeldeNor.CncWood.ExporterConfiguration
+{
+    public class FrameAnalyzerConfiguration
+    {
+    }
+}

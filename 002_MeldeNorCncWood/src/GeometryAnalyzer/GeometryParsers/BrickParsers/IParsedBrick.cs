@@ -1,0 +1,8 @@
+using MeldeNor.GeometryAnalyzer.GeometryParsers.Plank;
+
+namespace MeldeNor.GeometryAnalyzer.GeometryParsers.BrickParsers;
+
+public interface IParsedBrick
+{
+    IParsedBeam ParsedBeam { get; }
+}

@@ -1,0 +1,5 @@
+namespace MeldeNor.GeometryAnalyzer.GeometryParsers.PartParsers;
+
+public interface IParsedSheat
+{
+}

@@ -1,0 +1,6 @@
+namespace MeldeNor.Revit.FramingExtensions4D.Classes.Selection
+{
+    public class WallAndFrames
+    {
+    }
+}

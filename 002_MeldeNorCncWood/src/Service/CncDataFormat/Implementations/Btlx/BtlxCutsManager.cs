@@ -1,0 +1,5 @@
+namespace MeldeNor.CncWood.Service.CncDataFormat.Implementations.Btlx;
+
+public class BtlxCutsManager
+{
+}

@@ -1,0 +1,5 @@
+namespace MeldeNor.CncWood.Service.CncDataFormat;
+
+public class LayeredHostM
+{
+}

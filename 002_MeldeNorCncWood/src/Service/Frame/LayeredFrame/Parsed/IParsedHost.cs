@@ -1,0 +1,5 @@
+namespace MeldeNor.CncWood.Service.Frame.LayeredFrame.Parsed;
+
+public interface IParsedHost
+{
+}

@@ -1,0 +1,9 @@
+namespace Ac.WpfControls
+{
+    /// <summary>
+    /// Constructed by the preloader only.
+    /// </summary>
+    public class IntegerUpDown
+    {
+    }
+}

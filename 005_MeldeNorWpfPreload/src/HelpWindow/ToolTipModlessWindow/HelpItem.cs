@@ -1,0 +1,9 @@
+namespace MeldeNor.HelpWindow.ToolTipModlessWindow
+{
+    /// <summary>
+    /// Constructed by the preloader only.
+    /// </summary>
+    public class HelpItem
+    {
+    }
+}

@@ -1,0 +1,9 @@
+namespace MeldeNor.TreeListViewControl.TreeListViewCustom
+{
+    /// <summary>
+    /// Constructed by the preloader only.
+    /// </summary>
+    public class TextChangedBehavior
+    {
+    }
+}

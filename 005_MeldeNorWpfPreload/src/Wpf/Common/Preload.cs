@@ -1,0 +1,9 @@
+namespace MeldeNor.Wpf.Common
+{
+    /// <summary>
+    /// Constructed by the preloader only.
+    /// </summary>
+    public class Preload
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace MeldeNor.Wpf.Styles
+{
+    public class DarkTheme : IThemeResources
+    {
+    }
+}

@@ -1,0 +1,8 @@
+namespace MeldeNor.Wpf.Styles
+{
+    public enum ThemeType
+    {
+        Light,
+        Dark
+    }
+}

@@ -1,0 +1,7 @@
+namespace MeldeNor.Common.ValueProviders.Interfaces
+{
+    public interface IValueProvider<TIn, TOut>
+    {
+        TOut Provide(TIn item);
+    }
+}

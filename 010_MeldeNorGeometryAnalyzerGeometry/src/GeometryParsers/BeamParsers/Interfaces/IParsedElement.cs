@@ -1,0 +1,5 @@
+namespace MeldeNor.GeometryAnalyzer.GeometryParsers.BeamParsers.Interfaces;
+
+public interface IParsedElement
+{
+}

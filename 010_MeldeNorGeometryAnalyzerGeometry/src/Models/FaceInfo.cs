@@ -1,0 +1,5 @@
+namespace MeldeNor.GeometryAnalyzer.Models;
+
+public class FaceInfo
+{
+}

@@ -1,0 +1,8 @@
+namespace MeldeNor.Revit.FramingDimensioning.BusinessLogic.Measure.Enums
+{
+    public enum MeasurementCategory
+    {
+        Normal,
+        Sloped
+    }
+}

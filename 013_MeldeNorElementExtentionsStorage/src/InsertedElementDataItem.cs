@@ -1,0 +1,12 @@
+using Autodesk.Revit.DB;
+
+namespace MeldeNor.ElementExtentions.StorageClasses;
+
+/// <summary>
+/// An element inserted for a related element.
+/// </summary>
+public class InsertedElementDataItem
+{
+    public Element RelatedElement;
+    public Element InsertedElement;
+}
