@@ -1,3 +1,4 @@
+using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
@@ -136,6 +137,7 @@ public class CncExportTests
         Assert.Same(args.Brick, part.ParsedBrick);
         Assert.Same(args.Frame, part.ParsedHost);
         Assert.Same(args.Layer, part.ParsedLayer);
-        Assert.Null(provider.Provide(new BrickAsPartProviderArgs(new Host(), new Layer(), new Brick())));
+        var error = Assert.Throws<InvalidOperationException>(() => provider.Provide(new BrickAsPartProviderArgs(new Host(), new Layer(), new Brick())));
+        Assert.IsType<NullReferenceException>(error.InnerException);
     }
 }

@@ -34,8 +34,8 @@ public class BrickAsPartProvider: IBrickAsPartProvider
     {
         try
         {
-            // Any exception thrown while building the part is swallowed, so callers must treat
-            // null as a failed conversion, never as an error.
+            // An exception thrown while building the part is passed on with its cause, so a
+            // failed conversion never reaches callers as a missing part.
             var part = _partProcessingHelper.CreateBeamPart(parsedHost, layer, parsedBrick.ParsedBeam);
             // Set after creation because the beam helper fills only beam data; these links are
             // left to this provider to assign.
@@ -44,9 +44,9 @@ public class BrickAsPartProvider: IBrickAsPartProvider
             part.ParsedLayer = layer;
             return part;
         }
-        catch (Exception)
+        catch (Exception ex)
         {
+            throw new InvalidOperationException("The brick could not be built as a beam part.", ex);
         }
-        return null;
     }
 }
