@@ -38,11 +38,11 @@ public partial class ItemsSelectionWindow
         vm.CloseView(true);
     }
 
-    public void CloseView(bool b)
+    public void CloseView(bool dialogResult)
     {
         // Throws unless the window was opened with ShowDialog. Assigning it starts closing, so
         // ViewClosing still runs.
-        DialogResult = b;
+        DialogResult = dialogResult;
         ((ViewModelBase)DataContext).Close -= CloseView;
         Close();
     }

@@ -39,9 +39,9 @@ public partial class TreeOrganizerMainView
         vm.CloseView(true);
     }
 
-    public void CloseView(bool b)
+    public void CloseView(bool dialogResult)
     {
-        DialogResult = b;
+        DialogResult = dialogResult;
         ((ViewModelBase)DataContext).Close -= CloseView;
         Close();
     }

@@ -38,10 +38,10 @@ public partial class TreeOrganizerMainViewWithGrouping
         vm.CloseView(true);
     }
 
-    public void CloseView(bool b)
+    public void CloseView(bool dialogResult)
     {
         // ShowDialog returns this value to the caller. True means the dialog was confirmed.
-        DialogResult = b;
+        DialogResult = dialogResult;
         ((ViewModelBase)DataContext).Close -= CloseView;
         Close();
     }

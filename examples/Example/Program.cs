@@ -30,7 +30,7 @@ var batch = new Batch
     Jobs = { new Job { JobName = "House", Bundles = { new Bundle { BundleName = "B1", BuildingComponents =
         { new BuildingComponent { ComponentName = "Wall 1", Parts = { drilled, MakePart("2") } } } } } } },
 };
-var ezx = Ezx.CreateEzxFromEzfBatch(batch, new List<EasyFramePartElementWrapper> { new() { P = drilled, E = stud } });
+var ezx = Ezx.CreateEzxFromEzfBatch(batch, new List<EasyFramePartElementWrapper> { new() { Part = drilled, Element = stud } });
 new XmlSerializer(typeof(Ezx.EasyFrameData)).Serialize(Console.Out, ezx);
 Console.WriteLine();
 

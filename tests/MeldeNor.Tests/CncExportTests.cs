@@ -68,8 +68,8 @@ public class CncExportTests
         var batch = new Batch { Jobs = { EzfJob("J1", EzfPart("1", true), EzfPart("2", false)), EzfJob("J2", EzfPart("3", true)) } };
         var wrappers = new List<EasyFramePartElementWrapper>
         {
-            new() { P = batch.Jobs[0].Bundles[0].BuildingComponents[0].Parts[0], E = new Element(document, drilledType) },
-            new() { P = batch.Jobs[1].Bundles[0].BuildingComponents[0].Parts[0], E = new Element(document, new FamilySymbol(document)) },
+            new() { Part = batch.Jobs[0].Bundles[0].BuildingComponents[0].Parts[0], Element = new Element(document, drilledType) },
+            new() { Part = batch.Jobs[1].Bundles[0].BuildingComponents[0].Parts[0], Element = new Element(document, new FamilySymbol(document)) },
         };
 
         var ezx = Ezx.CreateEzxFromEzfBatch(batch, wrappers);

@@ -8,7 +8,7 @@ namespace MeldeNor.Revit.Extentions.Forms
     /// </summary>
     public class SelectedElementsInfo
     {
-        #region MyRegion
+        #region Fields and orientation
 
         private ElementId _id;
 

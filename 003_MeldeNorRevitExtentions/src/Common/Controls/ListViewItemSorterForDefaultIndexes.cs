@@ -8,11 +8,11 @@ namespace MeldeNor.Revit.Extentions.Common.Controls
 {
 	public class ListViewItemSorterForDefaultIndexes : IComparer<ListViewFieldsOrderListClass>
 		{
-			public int Compare(ListViewFieldsOrderListClass index1, ListViewFieldsOrderListClass index2)
+			public int Compare(ListViewFieldsOrderListClass row1, ListViewFieldsOrderListClass row2)
 			{
 				// Ascending defaultIndex restores default field order; a null row throws when
 				// read.
-				return index1.defaultIndex.CompareTo(index2.defaultIndex);
+				return row1.defaultIndex.CompareTo(row2.defaultIndex);
 			}
 		}
 }

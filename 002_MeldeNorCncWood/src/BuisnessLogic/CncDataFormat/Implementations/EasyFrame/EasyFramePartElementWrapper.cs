@@ -8,7 +8,7 @@ namespace MeldeNor.CncWood.BuisnessLogic.CncDataFormat.Implementations.EasyFrame
     /// </summary>
     public class EasyFramePartElementWrapper
     {
-        public Part P { get; set; }
-        public Element E { get; set; }
+        public Part Part { get; set; }
+        public Element Element { get; set; }
     }
 }

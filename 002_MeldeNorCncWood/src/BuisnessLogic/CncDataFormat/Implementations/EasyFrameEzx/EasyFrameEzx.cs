@@ -118,10 +118,10 @@ namespace MeldeNor.CncWood.BuisnessLogic.CncDataFormat.Implementations.EasyFrame
 
                             // Matches on PartUniqueId. When several wrappers share an id, only the
                             // first is used, and parts with no match are left without a diameter.
-                            var structEl = structuralElements?.Find(x => x.P.PartUniqueId == ezfPart.PartUniqueId);
+                            var structEl = structuralElements?.Find(x => x.Part.PartUniqueId == ezfPart.PartUniqueId);
                             if (structEl != null)
                             {
-                                var parRadius = structEl.E.GetTypeParameter("Hole Radius");
+                                var parRadius = structEl.Element.GetTypeParameter("Hole Radius");
                                 if (parRadius != null)
                                 {
                                     optional.SerializeDiameter = true;
@@ -132,7 +132,7 @@ namespace MeldeNor.CncWood.BuisnessLogic.CncDataFormat.Implementations.EasyFrame
                                     // places, then rounds to 2. For example, a 0.25 in radius
                                     // gives 0.5, and 0.4375 gives 0.875, stored as 0.88 (or 0.87
                                     // where the rounding lands on the even digit).
-                                    optional.Diameter = Math.Round(MyUnit.ConvertToDecimalInchesFromApiWithRoundingSpecified(optional.Diameter, structEl.E.Document, 3), 2);
+                                    optional.Diameter = Math.Round(MyUnit.ConvertToDecimalInchesFromApiWithRoundingSpecified(optional.Diameter, structEl.Element.Document, 3), 2);
                                 }
                             }
                             ezxPart.Optionals = optional;
