@@ -18,12 +18,12 @@ namespace MeldeNor.Revit.InsertExtensions.Model
         {
         }
 
-        protected override IEnumerable<Tuple<Element, Transform, Line, XYZ, Line>> GetIntesectingElements(Line intersectionLine, List<Plane> elementPlanes, List<XYZ> intersectionSearchDirections)
+        protected override IEnumerable<Tuple<Element, Transform, Line, XYZ, Line>> GetIntersectingElements(Line intersectionLine, List<Plane> elementPlanes, List<XYZ> intersectionSearchDirections)
         {
             // Arguments are used only on the first call, and every later call returns that same
             // list even for a different line, planes or directions. ToList forces the base search
             // to run just once.
-            return _cachedAroundElements ??= base.GetIntesectingElements(intersectionLine, elementPlanes, intersectionSearchDirections).ToList();
+            return _cachedAroundElements ??= base.GetIntersectingElements(intersectionLine, elementPlanes, intersectionSearchDirections).ToList();
         }
 
         protected override IEnumerable<Tuple<Element, Transform>> GetIntersectingElementsLight()

@@ -23,7 +23,7 @@ namespace MeldeNor.Tests;
 public class CncExportTests
 {
     private static TextType Text(BtlMarkingTextYesNo yesNo, BtlMarkingVerticalPosition vertical, BtlMarkingHorizontalPosition horizontal, bool rotated = false) =>
-        new() { TextYesNo = yesNo, VerticalPosition = vertical, HorizontalPosition = horizontal, RotatedAsOverllaping = rotated };
+        new() { TextYesNo = yesNo, VerticalPosition = vertical, HorizontalPosition = horizontal, RotatedAsOverlapping = rotated };
 
     [Fact]
     public void MarkingCodeFollowsTheMarkingChoices()

@@ -7,7 +7,7 @@ namespace BTLxXml
     /// </summary>
     public class TextType
     {
-        public bool RotatedAsOverllaping { get; set; }
+        public bool RotatedAsOverlapping { get; set; }
         public BtlMarkingTextYesNo TextYesNo { get; set; }
         public BtlMarkingVerticalPosition VerticalPosition { get; set; }
         public BtlMarkingHorizontalPosition HorizontalPosition { get; set; }

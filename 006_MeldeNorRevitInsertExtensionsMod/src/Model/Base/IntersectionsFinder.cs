@@ -25,7 +25,7 @@ namespace MeldeNor.Revit.InsertExtensions.Model.Base
 
         public List<Tuple<Element, Transform, Line, XYZ, Line>> FindIntersections(Line intersectionLine, List<Plane> elementPlanes, List<XYZ> intersectionSearchDirections)
         {
-            return GetIntesectingElements(intersectionLine, elementPlanes, intersectionSearchDirections).ToList();
+            return GetIntersectingElements(intersectionLine, elementPlanes, intersectionSearchDirections).ToList();
         }
 
         public List<Tuple<Element, Transform>> FindElementsAround()
@@ -37,7 +37,7 @@ namespace MeldeNor.Revit.InsertExtensions.Model.Base
         /// Each element whose location line, moved by its transform, meets the intersection line:
         /// with its transform, that moved line, the meeting point and the intersection line.
         /// </summary>
-        protected virtual IEnumerable<Tuple<Element, Transform, Line, XYZ, Line>> GetIntesectingElements(Line intersectionLine, List<Plane> elementPlanes, List<XYZ> intersectionSearchDirections)
+        protected virtual IEnumerable<Tuple<Element, Transform, Line, XYZ, Line>> GetIntersectingElements(Line intersectionLine, List<Plane> elementPlanes, List<XYZ> intersectionSearchDirections)
         {
             foreach (var (element, transform) in _elementSearcher.Search(_elementHost, _rule))
             {

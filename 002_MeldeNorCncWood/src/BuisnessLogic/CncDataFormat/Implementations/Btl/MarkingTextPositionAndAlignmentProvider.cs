@@ -58,7 +58,7 @@ namespace MeldeNor.CncWood.BuisnessLogic.CncDataFormat.Implementations.Btl
             try
             {
                 // Overlapping rotated text overrides every alignment choice and always gets 1093.
-                if (txt.RotatedAsOverllaping)
+                if (txt.RotatedAsOverlapping)
                 {
                     return 1093;
                 }

@@ -90,15 +90,15 @@ namespace MeldeNor.CncWood.BuisnessLogic.CncDataFormat.Implementations.EasyFrame
             {
                 foreach (var ezfBundle in ezfJob.Bundles)
                 {
-                    foreach (var ezfBuldingComponent in ezfBundle.BuildingComponents)
+                    foreach (var ezfBuildingComponent in ezfBundle.BuildingComponents)
                     {
-                        foreach (var ezfPart in ezfBuldingComponent.Parts)
+                        foreach (var ezfPart in ezfBuildingComponent.Parts)
                         {
                             var ezxPart = new EzxPart
                             {
                                 JobName = ezfJob.JobName,
                                 PackageName = ezfBundle.BundleName,
-                                StructureName = ezfBuldingComponent.ComponentName,
+                                StructureName = ezfBuildingComponent.ComponentName,
                                 MaterialName = ezfPart.Material,
                                 PartTypeName = ezfPart.PartTypeName,
                                 ElevationPoints = ezfPart.ElevationPoints.Select(pp => new EzxPoint2d { X = pp.X, Y = pp.Y }).ToList(),
