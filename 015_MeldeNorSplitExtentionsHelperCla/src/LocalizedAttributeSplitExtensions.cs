@@ -30,7 +30,7 @@ namespace MeldeNor.SplitExtentions.HelperClasses
         /// DescriptionValue holds the key passed to the base constructor; the text is looked up on
         /// every read, with _defaultValue passed as the fallback.
         /// </summary>
-        public override string Description => _prefix + Ac.Mui.Localization.GetString(DescriptionValue, _defaultValue) +
+        public override string Description => _prefix + Localization.GetString(DescriptionValue, _defaultValue) +
                                               _postfix;
 
     }

@@ -62,8 +62,8 @@ namespace MeldeNor.Revit.Extentions.VB
 
         internal static bool IsSmartHangers = false;
         /// <summary>
-        /// The position of each entry sets the display order. The last five entries repeat the
-        /// values of the rule key constants above, so a rename has to change both places.
+        /// The position of each entry sets the display order. The last five entries are the rule
+        /// key constants above.
         /// </summary>
         internal static List<string> SmartHangersRulesOrder = new List<string>
         {
@@ -73,11 +73,11 @@ namespace MeldeNor.Revit.Extentions.VB
             "SEExtension",
             "SEExtensionOption",
             "Offset",
-            "ConnectionType",
-            "ConnectionDirection",
-            "Connect2Category",
-            "IntersectionCategory",
-            "IntersectionFamilyType",
+            ConnectionType_RuleParameterName,
+            ConnectionDirection_RuleParameterName,
+            Connect2Category_RuleParameterName,
+            IntersectionCategory_RuleParameterName,
+            IntersectionFamilyType_RuleParameterName,
         };
     }
 }

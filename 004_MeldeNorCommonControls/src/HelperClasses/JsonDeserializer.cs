@@ -31,14 +31,12 @@ namespace MeldeNor.CommonControls.HelperClasses
         public static List<T> DeserializeJsonFromPathList(string path)
         {
             // File and parse errors reach the caller, unlike in DeserializeJson.
-            var selectOptions = Newtonsoft.Json.JsonConvert.DeserializeObject<List<T>>(File.ReadAllText(path));
-            return selectOptions;
+            return Newtonsoft.Json.JsonConvert.DeserializeObject<List<T>>(File.ReadAllText(path));
         }
 
         public static T DeserializeJsonFromPath(string path)
         {
-            var selectOptions = Newtonsoft.Json.JsonConvert.DeserializeObject<T>(File.ReadAllText(path));
-            return selectOptions;
+            return Newtonsoft.Json.JsonConvert.DeserializeObject<T>(File.ReadAllText(path));
         }
 
         public static T DeserializeJson(string json)

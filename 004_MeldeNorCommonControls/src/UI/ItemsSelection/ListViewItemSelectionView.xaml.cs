@@ -6,11 +6,11 @@ namespace MeldeNor.CommonControls.UI.ItemsSelection;
 /// <summary>
 /// Interaction logic for ListViewItemSelectionView.xaml
 /// </summary>
-public partial class ListViewItemSelectionView : System.Windows.Controls.UserControl
+public partial class ListViewItemSelectionView : UserControl
 {
     public ListViewItemSelectionView()
     {
         // Loads the XAML, building the list and its double-click trigger.
-        this.InitializeComponent();
+        InitializeComponent();
     }
 }

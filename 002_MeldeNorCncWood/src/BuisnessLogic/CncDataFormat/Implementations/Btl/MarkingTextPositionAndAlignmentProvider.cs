@@ -28,7 +28,6 @@ namespace MeldeNor.CncWood.BuisnessLogic.CncDataFormat.Implementations.Btl
             _positionBits.Add($"{BtlMarkingTextYesNo.Yes}{BtlMarkingVerticalPosition.Bottom}{BtlMarkingHorizontalPosition.Center}", 169);
             _positionBits.Add($"{BtlMarkingTextYesNo.Yes}{BtlMarkingVerticalPosition.Bottom}{BtlMarkingHorizontalPosition.Right}", 201);
 
-
             // Each "No" code is exactly one less than its "Yes" code, so text on or off only
             // changes the lowest bit.
             _positionBits.Add($"{BtlMarkingTextYesNo.No}{BtlMarkingVerticalPosition.Top}{BtlMarkingHorizontalPosition.Left}", 146);
@@ -39,12 +38,9 @@ namespace MeldeNor.CncWood.BuisnessLogic.CncDataFormat.Implementations.Btl
             _positionBits.Add($"{BtlMarkingTextYesNo.No}{BtlMarkingVerticalPosition.Center}{BtlMarkingHorizontalPosition.Center}", 164);
             _positionBits.Add($"{BtlMarkingTextYesNo.No}{BtlMarkingVerticalPosition.Center}{BtlMarkingHorizontalPosition.Right}", 196);
 
-
             _positionBits.Add($"{BtlMarkingTextYesNo.No}{BtlMarkingVerticalPosition.Bottom}{BtlMarkingHorizontalPosition.Left}", 152);
             _positionBits.Add($"{BtlMarkingTextYesNo.No}{BtlMarkingVerticalPosition.Bottom}{BtlMarkingHorizontalPosition.Center}", 168);
             _positionBits.Add($"{BtlMarkingTextYesNo.No}{BtlMarkingVerticalPosition.Bottom}{BtlMarkingHorizontalPosition.Right}", 200);
-
-
         }
 
         /// <summary>
@@ -70,18 +66,11 @@ namespace MeldeNor.CncWood.BuisnessLogic.CncDataFormat.Implementations.Btl
                     number = _positionBits[key];
                 }
             }
-            catch (Exception ex)
+            catch (Exception)
             {
-
             }
 
-
             return number;
-
-
-
         }
     }
-
-
 }

@@ -1,6 +1,3 @@
-using System;
-using System.Collections.Generic;
-using System.Linq;
 namespace MeldeNor.CncWood.BuisnessLogic.CncDataFormat.Implementations.EasyFrameEzx
 {
     using MeldeNor.CncWood.BuisnessLogic.CncDataFormat.Implementations.EasyFrame;
@@ -11,7 +8,6 @@ namespace MeldeNor.CncWood.BuisnessLogic.CncDataFormat.Implementations.EasyFrame
     using System.Collections.Generic;
     using System.Linq;
     using System.Xml.Serialization;
- 
 
     /// <summary>
     /// Flattens an EZF batch into the EZX exchange shape, with one EzxPart per source part and the
@@ -147,7 +143,5 @@ namespace MeldeNor.CncWood.BuisnessLogic.CncDataFormat.Implementations.EasyFrame
             ezxBatch.EzxParameters.SourceApplication = string.Format("{0} {1}", CurrentPackage.Component.DisplayName, CurrentPackage.Component.DisplayVersion);
             return ezxBatch;
         }
-
-       
     }
 }
