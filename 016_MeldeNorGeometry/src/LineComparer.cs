@@ -17,9 +17,7 @@ public class LineComparer : IEqualityComparer<Line>
         {
             // Hash depends on both end points' text in order, so segments with matching printed
             // ends share a bucket.
-            return
-                   (CurveUtils.GetEndPoint(obj, 0).ToString() + CurveUtils.GetEndPoint(obj, 1).ToString()).GetHashCode()
-                 ;
+            return (CurveUtils.GetEndPoint(obj, 0).ToString() + CurveUtils.GetEndPoint(obj, 1).ToString()).GetHashCode() ;
         }
         catch
         {
